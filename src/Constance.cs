@@ -1,0 +1,7 @@
+using System;
+
+public class Constance {
+    public static double GetCurrentTime() {
+        return (DateTime.UtcNow - DateTime.UnixEpoch).TotalSeconds;
+    }
+}
