@@ -11,14 +11,14 @@ public class BodyMan : MonoBehaviour {
 	void Update () {
 	
 	}
-    double _t;
+    double _lastTouchTime;
     void OnCollisionEnter2D(Collision2D coll)
     {
         if (coll.gameObject.layer == LayerMask.NameToLayer("ground"))
         {
-            if (Constance.GetCurrentTime() - _t > 3)
+            if (Constance.GetCurrentTime() - _lastTouchTime > 3)
             {
-                _t = Constance.GetCurrentTime();
+                _lastTouchTime = Constance.GetCurrentTime();
             }
             man.OnTouchBody();
         }
